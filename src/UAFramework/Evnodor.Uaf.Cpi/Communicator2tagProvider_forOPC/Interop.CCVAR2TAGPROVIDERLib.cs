@@ -222,10 +222,8 @@ namespace CCVAR2TAGPROVIDERLib
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP;
-            System.Guid riid = new System.Guid(new byte[] { 0x70, 0x5c, 11, 0xe1, 0xa8, 0x8a, 210, 0x11, 0xa4, 0x4d, 0, 160, 0xc9, 0xdb, 0xb6, 0x4f });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) ppCP;
+            System.Guid riid = typeof(ICCTagProviderEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
