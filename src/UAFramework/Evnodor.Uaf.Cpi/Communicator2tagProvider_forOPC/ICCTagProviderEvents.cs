@@ -26,20 +26,20 @@ namespace CCVAR2TAGPROVIDERLib
     [ComEventInterface(typeof(ICCTagProviderEvents), typeof(ICCTagProviderEvents_EventProvider))]
     public interface ICCTagProviderEvents_Event
     {
-        void add_OnUpdate(ICCTagProviderEvents_OnUpdateEventHandler A_1);
-        void remove_OnUpdate(ICCTagProviderEvents_OnUpdateEventHandler A_1);
-        void add_ReadComplete(ICCTagProviderEvents_ReadCompleteEventHandler A_1);
-        void remove_ReadComplete(ICCTagProviderEvents_ReadCompleteEventHandler A_1);
-        void add_WriteComplete(ICCTagProviderEvents_WriteCompleteEventHandler A_1);
-        void remove_WriteComplete(ICCTagProviderEvents_WriteCompleteEventHandler A_1);
-        void add_OnError(ICCTagProviderEvents_OnErrorEventHandler A_1);
-        void remove_OnError(ICCTagProviderEvents_OnErrorEventHandler A_1);
-        void add_OnBeforeUpdate(ICCTagProviderEvents_OnBeforeUpdateEventHandler A_1);
-        void remove_OnBeforeUpdate(ICCTagProviderEvents_OnBeforeUpdateEventHandler A_1);
-        void add_OnAfterUpdate(ICCTagProviderEvents_OnAfterUpdateEventHandler A_1);
-        void remove_OnAfterUpdate(ICCTagProviderEvents_OnAfterUpdateEventHandler A_1);
-        void add_PropertyPageDataChanged(ICCTagProviderEvents_PropertyPageDataChangedEventHandler A_1);
-        void remove_PropertyPageDataChanged(ICCTagProviderEvents_PropertyPageDataChangedEventHandler A_1);
+        void add_OnUpdate(ICCTagProviderEvents_OnUpdateEventHandler handler);
+        void remove_OnUpdate(ICCTagProviderEvents_OnUpdateEventHandler handler);
+        void add_ReadComplete(ICCTagProviderEvents_ReadCompleteEventHandler handler);
+        void remove_ReadComplete(ICCTagProviderEvents_ReadCompleteEventHandler handler);
+        void add_WriteComplete(ICCTagProviderEvents_WriteCompleteEventHandler handler);
+        void remove_WriteComplete(ICCTagProviderEvents_WriteCompleteEventHandler handler);
+        void add_OnError(ICCTagProviderEvents_OnErrorEventHandler handler);
+        void remove_OnError(ICCTagProviderEvents_OnErrorEventHandler handler);
+        void add_OnBeforeUpdate(ICCTagProviderEvents_OnBeforeUpdateEventHandler handler);
+        void remove_OnBeforeUpdate(ICCTagProviderEvents_OnBeforeUpdateEventHandler handler);
+        void add_OnAfterUpdate(ICCTagProviderEvents_OnAfterUpdateEventHandler handler);
+        void remove_OnAfterUpdate(ICCTagProviderEvents_OnAfterUpdateEventHandler handler);
+        void add_PropertyPageDataChanged(ICCTagProviderEvents_PropertyPageDataChangedEventHandler handler);
+        void remove_PropertyPageDataChanged(ICCTagProviderEvents_PropertyPageDataChangedEventHandler handler);
     }
 
     public struct tagBIND_OPTS2

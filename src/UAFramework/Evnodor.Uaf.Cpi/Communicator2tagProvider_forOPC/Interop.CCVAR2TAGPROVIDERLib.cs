@@ -84,12 +84,12 @@ namespace CCVAR2TAGPROVIDERLib
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
-        public ICCTagProviderEvents_EventProvider(object A_1)
+        public ICCTagProviderEvents_EventProvider(object connectionPointContainer)
         {
-            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) A_1;
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer;
         }
 
-        public void add_OnAfterUpdate(ICCTagProviderEvents_OnAfterUpdateEventHandler A_1)
+        public void add_OnAfterUpdate(ICCTagProviderEvents_OnAfterUpdateEventHandler handler)
         {
             lock (this)
             {
@@ -102,12 +102,12 @@ namespace CCVAR2TAGPROVIDERLib
                 helper = new ICCTagProviderEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnAfterUpdateDelegate = A_1;
+                helper.m_OnAfterUpdateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
-        public void add_OnBeforeUpdate(ICCTagProviderEvents_OnBeforeUpdateEventHandler A_1)
+        public void add_OnBeforeUpdate(ICCTagProviderEvents_OnBeforeUpdateEventHandler handler)
         {
             lock (this)
             {
@@ -120,12 +120,12 @@ namespace CCVAR2TAGPROVIDERLib
                 helper = new ICCTagProviderEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnBeforeUpdateDelegate = A_1;
+                helper.m_OnBeforeUpdateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
-        public void add_OnError(ICCTagProviderEvents_OnErrorEventHandler A_1)
+        public void add_OnError(ICCTagProviderEvents_OnErrorEventHandler handler)
         {
             lock (this)
             {
@@ -138,12 +138,12 @@ namespace CCVAR2TAGPROVIDERLib
                 helper = new ICCTagProviderEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnErrorDelegate = A_1;
+                helper.m_OnErrorDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
-        public void add_OnUpdate(ICCTagProviderEvents_OnUpdateEventHandler A_1)
+        public void add_OnUpdate(ICCTagProviderEvents_OnUpdateEventHandler handler)
         {
             lock (this)
             {
@@ -156,12 +156,12 @@ namespace CCVAR2TAGPROVIDERLib
                 helper = new ICCTagProviderEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnUpdateDelegate = A_1;
+                helper.m_OnUpdateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
-        public void add_PropertyPageDataChanged(ICCTagProviderEvents_PropertyPageDataChangedEventHandler A_1)
+        public void add_PropertyPageDataChanged(ICCTagProviderEvents_PropertyPageDataChangedEventHandler handler)
         {
             lock (this)
             {
@@ -174,12 +174,12 @@ namespace CCVAR2TAGPROVIDERLib
                 helper = new ICCTagProviderEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_PropertyPageDataChangedDelegate = A_1;
+                helper.m_PropertyPageDataChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
-        public void add_ReadComplete(ICCTagProviderEvents_ReadCompleteEventHandler A_1)
+        public void add_ReadComplete(ICCTagProviderEvents_ReadCompleteEventHandler handler)
         {
             lock (this)
             {
@@ -192,12 +192,12 @@ namespace CCVAR2TAGPROVIDERLib
                 helper = new ICCTagProviderEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_ReadCompleteDelegate = A_1;
+                helper.m_ReadCompleteDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
-        public void add_WriteComplete(ICCTagProviderEvents_WriteCompleteEventHandler A_1)
+        public void add_WriteComplete(ICCTagProviderEvents_WriteCompleteEventHandler handler)
         {
             lock (this)
             {
@@ -210,7 +210,7 @@ namespace CCVAR2TAGPROVIDERLib
                 helper = new ICCTagProviderEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_WriteCompleteDelegate = A_1;
+                helper.m_WriteCompleteDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -227,7 +227,7 @@ namespace CCVAR2TAGPROVIDERLib
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
-        public void remove_OnAfterUpdate(ICCTagProviderEvents_OnAfterUpdateEventHandler A_1)
+        public void remove_OnAfterUpdate(ICCTagProviderEvents_OnAfterUpdateEventHandler handler)
         {
             lock (this)
             {
@@ -237,7 +237,7 @@ namespace CCVAR2TAGPROVIDERLib
                     for (int i = 0; i < count; i++)
                     {
                         ICCTagProviderEvents_SinkHelper helper = (ICCTagProviderEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_OnAfterUpdateDelegate != null) && ((helper.m_OnAfterUpdateDelegate == A_1)))
+                        if ((helper.m_OnAfterUpdateDelegate != null) && (helper.m_OnAfterUpdateDelegate == handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -254,7 +254,7 @@ namespace CCVAR2TAGPROVIDERLib
             }
         }
 
-        public void remove_OnBeforeUpdate(ICCTagProviderEvents_OnBeforeUpdateEventHandler A_1)
+        public void remove_OnBeforeUpdate(ICCTagProviderEvents_OnBeforeUpdateEventHandler handler)
         {
             lock (this)
             {
@@ -264,7 +264,7 @@ namespace CCVAR2TAGPROVIDERLib
                     for (int i = 0; i < count; i++)
                     {
                         ICCTagProviderEvents_SinkHelper helper = (ICCTagProviderEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_OnBeforeUpdateDelegate != null) && ((helper.m_OnBeforeUpdateDelegate == A_1)))
+                        if ((helper.m_OnBeforeUpdateDelegate != null) && (helper.m_OnBeforeUpdateDelegate == handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -281,7 +281,7 @@ namespace CCVAR2TAGPROVIDERLib
             }
         }
 
-        public void remove_OnError(ICCTagProviderEvents_OnErrorEventHandler A_1)
+        public void remove_OnError(ICCTagProviderEvents_OnErrorEventHandler handler)
         {
             lock (this)
             {
@@ -291,7 +291,7 @@ namespace CCVAR2TAGPROVIDERLib
                     for (int i = 0; i < count; i++)
                     {
                         ICCTagProviderEvents_SinkHelper helper = (ICCTagProviderEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_OnErrorDelegate != null) && ((helper.m_OnErrorDelegate == A_1)))
+                        if ((helper.m_OnErrorDelegate != null) && (helper.m_OnErrorDelegate == handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -308,7 +308,7 @@ namespace CCVAR2TAGPROVIDERLib
             }
         }
 
-        public void remove_OnUpdate(ICCTagProviderEvents_OnUpdateEventHandler A_1)
+        public void remove_OnUpdate(ICCTagProviderEvents_OnUpdateEventHandler handler)
         {
             lock (this)
             {
@@ -318,7 +318,7 @@ namespace CCVAR2TAGPROVIDERLib
                     for (int i = 0; i < count; i++)
                     {
                         ICCTagProviderEvents_SinkHelper helper = (ICCTagProviderEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_OnUpdateDelegate != null) && ((helper.m_OnUpdateDelegate == A_1)))
+                        if ((helper.m_OnUpdateDelegate != null) && (helper.m_OnUpdateDelegate == handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -335,7 +335,7 @@ namespace CCVAR2TAGPROVIDERLib
             }
         }
 
-        public void remove_PropertyPageDataChanged(ICCTagProviderEvents_PropertyPageDataChangedEventHandler A_1)
+        public void remove_PropertyPageDataChanged(ICCTagProviderEvents_PropertyPageDataChangedEventHandler handler)
         {
             lock (this)
             {
@@ -345,7 +345,7 @@ namespace CCVAR2TAGPROVIDERLib
                     for (int i = 0; i < count; i++)
                     {
                         ICCTagProviderEvents_SinkHelper helper = (ICCTagProviderEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_PropertyPageDataChangedDelegate != null) && ((helper.m_PropertyPageDataChangedDelegate == A_1)))
+                        if ((helper.m_PropertyPageDataChangedDelegate != null) && (helper.m_PropertyPageDataChangedDelegate == handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -362,7 +362,7 @@ namespace CCVAR2TAGPROVIDERLib
             }
         }
 
-        public void remove_ReadComplete(ICCTagProviderEvents_ReadCompleteEventHandler A_1)
+        public void remove_ReadComplete(ICCTagProviderEvents_ReadCompleteEventHandler handler)
         {
             lock (this)
             {
@@ -372,7 +372,7 @@ namespace CCVAR2TAGPROVIDERLib
                     for (int i = 0; i < count; i++)
                     {
                         ICCTagProviderEvents_SinkHelper helper = (ICCTagProviderEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_ReadCompleteDelegate != null) && ((helper.m_ReadCompleteDelegate == A_1)))
+                        if ((helper.m_ReadCompleteDelegate != null) && (helper.m_ReadCompleteDelegate == handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -389,7 +389,7 @@ namespace CCVAR2TAGPROVIDERLib
             }
         }
 
-        public void remove_WriteComplete(ICCTagProviderEvents_WriteCompleteEventHandler A_1)
+        public void remove_WriteComplete(ICCTagProviderEvents_WriteCompleteEventHandler handler)
         {
             lock (this)
             {
@@ -399,7 +399,7 @@ namespace CCVAR2TAGPROVIDERLib
                     for (int i = 0; i < count; i++)
                     {
                         ICCTagProviderEvents_SinkHelper helper = (ICCTagProviderEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_WriteCompleteDelegate != null) && ((helper.m_WriteCompleteDelegate == A_1)))
+                        if ((helper.m_WriteCompleteDelegate != null) && (helper.m_WriteCompleteDelegate == handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
