@@ -94,14 +94,12 @@ namespace CCVAR2TAGPROVIDERLib
             lock (this)
             {
                 ICCTagProviderEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new ICCTagProviderEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnAfterUpdateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -112,14 +110,12 @@ namespace CCVAR2TAGPROVIDERLib
             lock (this)
             {
                 ICCTagProviderEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new ICCTagProviderEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnBeforeUpdateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -130,14 +126,12 @@ namespace CCVAR2TAGPROVIDERLib
             lock (this)
             {
                 ICCTagProviderEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new ICCTagProviderEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnErrorDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -148,14 +142,12 @@ namespace CCVAR2TAGPROVIDERLib
             lock (this)
             {
                 ICCTagProviderEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new ICCTagProviderEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnUpdateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -166,14 +158,12 @@ namespace CCVAR2TAGPROVIDERLib
             lock (this)
             {
                 ICCTagProviderEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new ICCTagProviderEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_PropertyPageDataChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -184,14 +174,12 @@ namespace CCVAR2TAGPROVIDERLib
             lock (this)
             {
                 ICCTagProviderEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new ICCTagProviderEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ReadCompleteDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -202,14 +190,12 @@ namespace CCVAR2TAGPROVIDERLib
             lock (this)
             {
                 ICCTagProviderEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new ICCTagProviderEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_WriteCompleteDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
